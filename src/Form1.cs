@@ -392,17 +392,15 @@ namespace WindowsFormsApp1
                 }
                 if (canit.Checked == false && who.Checked == false)
                 {
-                    // The "to" bound uses startPower, which holds the last candidate tried, while
-                    // the row count below uses the defender's power, so the bound and the rows
-                    // listed can differ.
-                    txt.Text += "\n here's the best units to duel for value = " + bestValue + ", to " + (bestValue - (startPower % 10) - startPower / 10 - 5) + "  (power,armor) :";
+                    // The "to" bound and the row count below both come from the defender's power.
+                    txt.Text += "\n here's the best units to duel for value = " + bestValue + ", to " + (bestValue - (baseDefenderPower % 10) - baseDefenderPower / 10 - 5) + "  (power,armor) :";
                     float rowCount = baseDefenderPower % 10 + baseDefenderPower / 10 + 5 + 1;
                     txt.Text += Environment.NewLine + Environment.NewLine;
                     for (int offset = 0; offset < rowCount; offset++)
                     {
                         int headerWritten = 0;
                         int column = 0;
-                        for (int index = 0; index < count + 1; index++)
+                        for (int index = 0; index < count; index++)
                         {
                             // Negative values are never listed in this mode.
                             if (values[index] == bestValue - offset && !(values[index] < 0))
@@ -514,9 +512,7 @@ namespace WindowsFormsApp1
                     int column = 0;
                     bool found = false;
                     txt.Text += Environment.NewLine + "here are the units to duel for " + targetPts + " PTS (P,A) : ";
-                    // The loop bound includes count, one past the last stored duel, where the
-                    // arrays are still zero.
-                    for (int index = 0; index < count + 1; index++)
+                    for (int index = 0; index < count; index++)
                     {
                         if (values[index] == targetPts && Red1.Checked == false && ignore.Checked == false)
                         {
@@ -887,10 +883,7 @@ namespace WindowsFormsApp1
                     {
                         int headerWritten = 0;
                         column = 0;
-                        // The scan runs to count inclusive, one past the last stored entry; that
-                        // slot is still zero from allocation, so a row for value 0 can pick up an
-                        // extra (0, 0) pair.
-                        for (int index = 0; index < count + 1; index++)
+                        for (int index = 0; index < count; index++)
                         {
                             if (values[index] == bestValue - offset)
                             {
@@ -1009,7 +1002,7 @@ namespace WindowsFormsApp1
                 {
                     bool found = false;
                     txt.Text += Environment.NewLine + "here are the units to duel for " + targetPts + " PTS (P,A) : ";
-                    for (int index = 0; index < count + 1; index++)
+                    for (int index = 0; index < count; index++)
                     {
                         // Exact-target search: plain mode lists every match, Redanian Elite lists
                         // only armored matches, and ignore lists only unarmored ones.

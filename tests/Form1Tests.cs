@@ -52,8 +52,9 @@ public class Form1Tests
         using (var form = Open("search", "hside1"))
         {
             string result = Calculate(form, "Bpower", "7", "Barmor", "0");
-            Assert.Contains("best units to duel for value = 10,", result);
+            Assert.Contains("best units to duel for value = 10, to -2 ", result);
             Assert.Contains(" 10 PTS  ( 4, 1 )\n", result);
+            Assert.DoesNotContain("( 0, 0 )", result);
         }
     }
 
@@ -66,6 +67,10 @@ public class Form1Tests
             Assert.Contains(" 13 PTS  ( 7, 0 )  ( 8, 0 )  ( 9, 0 )\n", result);
             string beaten = result.Substring(result.IndexOf("The biggest units it can beat"));
             Assert.Contains("( 10 , 0 ) for 12 PTS", beaten);
+
+            result = Calculate(form, "Apower", "1", "Aarmor", "");
+            Assert.Contains(" 2 PTS  ( 1, 0 )\n", result);
+            Assert.DoesNotContain("( 0, 0 )", result);
         }
     }
 
@@ -76,6 +81,9 @@ public class Form1Tests
         {
             string result = Calculate(form, "Bpower", "7", "target", "9");
             Assert.EndsWith("(P,A) :  ( 4 , 0 )  ( 5 , 0 ) ", result);
+
+            result = Calculate(form, "target", "0");
+            Assert.EndsWith("it can't be done :(", result);
         }
     }
 
@@ -90,6 +98,10 @@ public class Form1Tests
 
             result = Calculate(form, "target", "99");
             Assert.Contains("it can't be done :(", result);
+
+            result = Calculate(form, "Apower", "1", "target", "0");
+            Assert.Contains(" ( 1 , 10 ) ", result);
+            Assert.DoesNotContain("( 0 , 0 )", result);
         }
     }
 

@@ -1191,6 +1191,7 @@ namespace WindowsFormsApp1
 
             strength.Enabled = true;
             Golyat1.Checked = false;
+            Mahakam1.Checked = false;
         }
 
         private void red1_CheckedChanged(object sender, EventArgs e)
@@ -1200,6 +1201,7 @@ namespace WindowsFormsApp1
 
             strength.Enabled = false;
             Golyat1.Checked = false;
+            Mahakam1.Checked = false;
             if (Aarmor.Text == "")
             {
                 Aarmor.Text = "00";
@@ -1214,6 +1216,7 @@ namespace WindowsFormsApp1
 
             strength.Enabled = false;
             Golyat1.Checked = false;
+            Mahakam1.Checked = false;
         }
 
         /// <summary>

@@ -145,6 +145,15 @@ public class Form1Tests
         }
     }
 
+    [Fact]
+    public void FirstUnitAbilitiesExcludeMahakamMarauder()
+    {
+        using (var form = Open("simple", "Mahakam1", "Sabbath"))
+        {
+            Assert.False(((CheckBox)form.Controls["Mahakam1"]).Checked && ((CheckBox)form.Controls["Sabbath"]).Checked);
+        }
+    }
+
     // Each ability changes the first turn of A 3 against B 5 (A 2 against B 1 with 3 armor
     // for the first unit's Marauder and Golyat), worked out by hand from the duel rules.
     [Theory]

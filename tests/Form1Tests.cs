@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using WindowsFormsApp1;
 using Xunit;
@@ -53,7 +54,7 @@ public class Form1Tests
         {
             string result = Calculate(form, "Bpower", "7", "Barmor", "0");
             Assert.Contains("best units to duel for value = 10, to -2 ", result);
-            Assert.Contains(" 10 PTS  ( 4, 1 )\n", result);
+            Assert.Contains(" 10 PTS  ( 4, 1 )" + Environment.NewLine, result);
             Assert.DoesNotContain("( 0, 0 )", result);
         }
     }
@@ -64,12 +65,12 @@ public class Form1Tests
         using (var form = Open("search", "mside1"))
         {
             string result = Calculate(form, "Apower", "6", "Aarmor", "1");
-            Assert.Contains(" 13 PTS  ( 7, 0 )  ( 8, 0 )  ( 9, 0 )\n", result);
+            Assert.Contains(" 13 PTS  ( 7, 0 )  ( 8, 0 )  ( 9, 0 )" + Environment.NewLine, result);
             string beaten = result.Substring(result.IndexOf("The biggest units it can beat"));
             Assert.Contains("( 10 , 0 ) for 12 PTS", beaten);
 
             result = Calculate(form, "Apower", "1", "Aarmor", "");
-            Assert.Contains(" 2 PTS  ( 1, 0 )\n", result);
+            Assert.Contains(" 2 PTS  ( 1, 0 )" + Environment.NewLine, result);
             Assert.DoesNotContain("( 0, 0 )", result);
         }
     }

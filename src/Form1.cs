@@ -1117,10 +1117,15 @@ namespace WindowsFormsApp1
 
         /// <summary>
         /// Picking simple mode enables both units' fields and all abilities, clears every ability
-        /// and the other modes, and disables the side boxes and target.
+        /// and the other modes, and disables the side boxes and target. Like every box's handler,
+        /// it acts only when its box is ticked, so a box unticked by another keeps that one ticked.
         /// </summary>
         private void simple_CheckedChanged(object sender, EventArgs e)
         {
+            if (simple.Checked == false)
+            {
+                return;
+            }
             Apower.Enabled = true;
             Aarmor.Enabled = true;
             Bpower.Enabled = true;
@@ -1163,6 +1168,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void axeman_CheckedChanged(object sender, EventArgs e)
         {
+            if (axeman.Checked == false)
+            {
+                return;
+            }
             Red2.Checked = false;
             Golyat.Checked = false;
             Mahakam2.Checked = false;
@@ -1170,6 +1179,10 @@ namespace WindowsFormsApp1
 
         private void red2_CheckedChanged(object sender, EventArgs e)
         {
+            if (Red2.Checked == false)
+            {
+                return;
+            }
             axeman.Checked = false;
             Golyat.Checked = false;
             Mahakam2.Checked = false;
@@ -1186,6 +1199,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void Sabbath_CheckedChanged(object sender, EventArgs e)
         {
+            if (Sabbath.Checked == false)
+            {
+                return;
+            }
             Red1.Checked = false;
             doubled.Checked = false;
 
@@ -1196,6 +1213,10 @@ namespace WindowsFormsApp1
 
         private void red1_CheckedChanged(object sender, EventArgs e)
         {
+            if (Red1.Checked == false)
+            {
+                return;
+            }
             Sabbath.Checked = false;
             doubled.Checked = false;
 
@@ -1211,6 +1232,10 @@ namespace WindowsFormsApp1
 
         private void doubled_CheckedChanged(object sender, EventArgs e)
         {
+            if (doubled.Checked == false)
+            {
+                return;
+            }
             Sabbath.Checked = false;
             Red1.Checked = false;
 
@@ -1225,6 +1250,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void search_CheckedChanged(object sender, EventArgs e)
         {
+            if (search.Checked == false)
+            {
+                return;
+            }
             who.Checked = false;
             canit.Checked = false;
             simple.Checked = false;
@@ -1250,6 +1279,10 @@ namespace WindowsFormsApp1
 
         private void canit_CheckedChanged(object sender, EventArgs e)
         {
+            if (canit.Checked == false)
+            {
+                return;
+            }
             who.Checked = false;
             simple.Checked = false;
             search.Checked = false;
@@ -1278,6 +1311,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void who_CheckedChanged(object sender, EventArgs e)
         {
+            if (who.Checked == false)
+            {
+                return;
+            }
             Apower.Enabled = false;
             Aarmor.Enabled = false;
             Bpower.Enabled = true;
@@ -1319,6 +1356,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void mside1_CheckedChanged(object sender, EventArgs e)
         {
+            if (mside1.Checked == false)
+            {
+                return;
+            }
             Apower.Enabled = true;
             Aarmor.Enabled = true;
             hside1.Checked = false;
@@ -1342,6 +1383,10 @@ namespace WindowsFormsApp1
         /// </summary>
         private void hside1_CheckedChanged(object sender, EventArgs e)
         {
+            if (hside1.Checked == false)
+            {
+                return;
+            }
             Mahakam1.Enabled = true;
             Mahakam2.Enabled = true;
             Golyat1.Enabled = true;
@@ -1364,6 +1409,10 @@ namespace WindowsFormsApp1
 
         private void mside2_CheckedChanged_1(object sender, EventArgs e)
         {
+            if (mside2.Checked == false)
+            {
+                return;
+            }
             Apower.Enabled = true;
             Aarmor.Enabled = true;
             hside2.Checked = false;
@@ -1384,6 +1433,10 @@ namespace WindowsFormsApp1
 
         private void hside2_CheckedChanged_1(object sender, EventArgs e)
         {
+            if (hside2.Checked == false)
+            {
+                return;
+            }
             Bpower.Enabled = true;
             Barmor.Enabled = true;
             mside2.Checked = false;
@@ -1411,6 +1464,10 @@ namespace WindowsFormsApp1
 
         private void Mahakam1_CheckedChanged(object sender, EventArgs e)
         {
+            if (Mahakam1.Checked == false)
+            {
+                return;
+            }
             Red1.Checked = false;
             doubled.Checked = false;
             Sabbath.Checked = false;
@@ -1420,6 +1477,10 @@ namespace WindowsFormsApp1
 
         private void Mahakam2_CheckedChanged(object sender, EventArgs e)
         {
+            if (Mahakam2.Checked == false)
+            {
+                return;
+            }
             Red2.Checked = false;
             axeman.Checked = false;
             Golyat.Checked = false;
@@ -1427,6 +1488,10 @@ namespace WindowsFormsApp1
 
         private void Golyat_CheckedChanged(object sender, EventArgs e)
         {
+            if (Golyat.Checked == false)
+            {
+                return;
+            }
             Red2.Checked = false;
             axeman.Checked = false;
             Mahakam2.Checked = false;
@@ -1434,6 +1499,10 @@ namespace WindowsFormsApp1
 
         private void Golyat1_CheckedChanged(object sender, EventArgs e)
         {
+            if (Golyat1.Checked == false)
+            {
+                return;
+            }
             Red1.Checked = false;
             doubled.Checked = false;
             Sabbath.Checked = false;

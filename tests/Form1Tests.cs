@@ -50,7 +50,7 @@ public class Form1Tests
     [Fact]
     public void SearchTheirUnits()
     {
-        using (var form = Open("search", "hside1"))
+        using (var form = Open("search", "mside1", "hside1"))
         {
             string result = Calculate(form, "Bpower", "7", "Barmor", "0");
             Assert.Contains("best units to duel for value = 10, to -2 ", result);
@@ -109,7 +109,7 @@ public class Form1Tests
     [Fact]
     public void WhatUnitsCouldKillThis()
     {
-        using (var form = Open("who"))
+        using (var form = Open("simple", "who"))
         {
             string result = Calculate(form, "Bpower", "7", "Barmor", "2");
             Assert.Contains("( 5 , 2 )", result);

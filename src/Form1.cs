@@ -167,7 +167,7 @@ namespace WindowsFormsApp1
                     // When B dies, Sabbath leaves A with 2 armor, and adds a bonus of 1 or 2 if
                     // A's power is below the strength box: strength 5 and power 3 gives 2, power 4
                     // gives 1.
-                    if (!(powerB > 0))
+                    if (powerB <= 0)
                     {
                         totalB = 0;
                         powerB = 0;
@@ -184,7 +184,7 @@ namespace WindowsFormsApp1
                             }
                         }
                     }
-                    if (!(powerA > 0))
+                    if (powerA <= 0)
                     {
                         totalA = 0;
                         powerA = 0;
@@ -198,7 +198,7 @@ namespace WindowsFormsApp1
             }
             // Searches against the opposing unit, from the their-units boxes or the kill search,
             // share this block and read B's fields.
-            if (!(hside1.Checked == false && hside2.Checked == false) || who.Checked == true)
+            if (hside1.Checked == true || hside2.Checked == true || who.Checked == true)
             {
                 // With Redanian Elite on the searched unit the ignore filter is turned off, since
                 // only armored candidates get that bonus.
@@ -330,7 +330,7 @@ namespace WindowsFormsApp1
                             }
                             // When the attacker's armor is gone and it actually lost points, the
                             // Axeman/Derran bonus of 1 goes to the defender.
-                            if (!(attackTotal > attackPower))
+                            if (attackTotal <= attackPower)
                             {
                                 if (attackTotal < attackPower)
                                 {
@@ -345,7 +345,7 @@ namespace WindowsFormsApp1
                                     red1Pending = 0;
                                 }
                             }
-                            if (!(defenderPower > 0))
+                            if (defenderPower <= 0)
                             {
                                 defenderPower = 0;
                             }
@@ -382,7 +382,7 @@ namespace WindowsFormsApp1
                                 count += 1;
                                 // Ties update bestValue too, and since it starts at 0 a search
                                 // where every value is negative still reports 0 as best.
-                                if (!(value < bestValue))
+                                if (value >= bestValue)
                                 {
                                     bestValue = value;
                                 }
@@ -403,7 +403,7 @@ namespace WindowsFormsApp1
                         for (int index = 0; index < count; index++)
                         {
                             // Negative values are never listed in this mode.
-                            if (values[index] == bestValue - offset && !(values[index] < 0))
+                            if (values[index] == bestValue - offset && values[index] >= 0)
                             {
                                 if (Red1.Checked == true)
                                 {
@@ -418,12 +418,12 @@ namespace WindowsFormsApp1
                                         }
                                         if (column % 12 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -449,12 +449,12 @@ namespace WindowsFormsApp1
                                         }
                                         if (column % 22 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -480,12 +480,12 @@ namespace WindowsFormsApp1
                                         }
                                         if (column % 22 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -519,12 +519,12 @@ namespace WindowsFormsApp1
                             column += 1;
                             if (column % 12 == 0 && column != 0)
                             {
-                                if (!(values[index] < 100))
+                                if (values[index] >= 100)
                                 {
                                     txt.Text += Environment.NewLine + "        ";
                                     column += 1;
                                 }
-                                else if (!(values[index] < 10))
+                                else if (values[index] >= 10)
                                 {
                                     txt.Text += Environment.NewLine + "       ";
                                     column += 1;
@@ -545,12 +545,12 @@ namespace WindowsFormsApp1
                                 column += 1;
                                 if (column % 12 == 0 && column != 0)
                                 {
-                                    if (!(values[index] < 100))
+                                    if (values[index] >= 100)
                                     {
                                         txt.Text += Environment.NewLine + "        ";
                                         column += 1;
                                     }
-                                    else if (!(values[index] < 10))
+                                    else if (values[index] >= 10)
                                     {
                                         txt.Text += Environment.NewLine + "       ";
                                         column += 1;
@@ -569,12 +569,12 @@ namespace WindowsFormsApp1
                                 column += 1;
                                 if (column % 12 == 0 && column != 0)
                                 {
-                                    if (!(values[index] < 100))
+                                    if (values[index] >= 100)
                                     {
                                         txt.Text += Environment.NewLine + "        ";
                                         column += 1;
                                     }
-                                    else if (!(values[index] < 10))
+                                    else if (values[index] >= 10)
                                     {
                                         txt.Text += Environment.NewLine + "       ";
                                         column += 1;
@@ -603,7 +603,7 @@ namespace WindowsFormsApp1
                     txt.Text += Environment.NewLine + "This unit dies to (P,A):" + Environment.NewLine;
                     // This scan runs through count + 1, two past the last stored entry; with
                     // 150000 slots that stays in range for these loop sizes.
-                    for (int index = 0; !(index > count + 1); index++)
+                    for (int index = 0; index <= count + 1; index++)
                     {
                         if (values[index] == 1)
                         {
@@ -630,7 +630,7 @@ namespace WindowsFormsApp1
                                 noUnarmoredYet = 0;
                                 // powers[previous] starts at index 1, not 0, before any match; a
                                 // line break is written whenever the power changes.
-                                if (!(powers[index] == powers[previous]))
+                                if (powers[index] != powers[previous])
                                 {
                                     txt.Text += Environment.NewLine;
                                 }
@@ -642,7 +642,7 @@ namespace WindowsFormsApp1
                                 {
                                     noUnarmoredYet = 0;
                                 }
-                                if (!(powers[index] == powers[previous]))
+                                if (powers[index] != powers[previous])
                                 {
                                     txt.Text += Environment.NewLine;
                                 }
@@ -695,7 +695,7 @@ namespace WindowsFormsApp1
                 // damage that is 23 powers times 11 armors, 253 duels at most.
                 for (int candidatePower = 1; candidatePower < 2 * multiplier * basePowerA; candidatePower++)
                 {
-                    for (int candidateArmor = 0; !(candidateArmor > 10); candidateArmor++)
+                    for (int candidateArmor = 0; candidateArmor <= 10; candidateArmor++)
                     {
                         // The attacker state left over from the previous candidate is kept so the
                         // gap below can compare this duel's result with the one just before it.
@@ -782,7 +782,7 @@ namespace WindowsFormsApp1
                                     }
                                 }
                             }
-                            if (!(totalA > powerA))
+                            if (totalA <= powerA)
                             {
                                 if (totalA < powerA)
                                 {
@@ -791,7 +791,7 @@ namespace WindowsFormsApp1
                                 }
                                 powerA = totalA;
                             }
-                            if (!(powerB > 0))
+                            if (powerB <= 0)
                             {
                                 powerB = 0;
                                 if (powerA < strengthValue && Sabbath.Checked == true)
@@ -839,7 +839,7 @@ namespace WindowsFormsApp1
                                 }
                                 else
                                 {
-                                    if (!(candidatePower == 1))
+                                    if (candidatePower != 1)
                                     {
                                         // Same comparison for the first armor of a new candidate
                                         // power, with an extra 1 subtracted because the candidate
@@ -859,7 +859,7 @@ namespace WindowsFormsApp1
                                     beatable[count] = 0;
                                 }
                                 count += 1;
-                                if (!(value < bestValue))
+                                if (value >= bestValue)
                                 {
                                     bestValue = value;
                                 }
@@ -907,12 +907,12 @@ namespace WindowsFormsApp1
                                         // count.
                                         if (column % 22 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -938,12 +938,12 @@ namespace WindowsFormsApp1
                                         }
                                         if (column % 18 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -971,12 +971,12 @@ namespace WindowsFormsApp1
                                         }
                                         if (column % 18 == 0 && column != 0)
                                         {
-                                            if (!(values[index] < 100))
+                                            if (values[index] >= 100)
                                             {
                                                 txt.Text += Environment.NewLine + "        ";
                                                 column += 1;
                                             }
-                                            else if (!(values[index] < 10))
+                                            else if (values[index] >= 10)
                                             {
                                                 txt.Text += Environment.NewLine + "       ";
                                                 column += 1;
@@ -1011,12 +1011,12 @@ namespace WindowsFormsApp1
                             column += 1;
                             if (column % 12 == 0 && column != 0)
                             {
-                                if (!(values[index] < 100))
+                                if (values[index] >= 100)
                                 {
                                     txt.Text += Environment.NewLine + "        ";
                                     column += 1;
                                 }
-                                else if (!(values[index] < 10))
+                                else if (values[index] >= 10)
                                 {
                                     txt.Text += Environment.NewLine + "       ";
                                     column += 1;
@@ -1040,12 +1040,12 @@ namespace WindowsFormsApp1
                                 column += 1;
                                 if (column % 12 == 0 && column != 0)
                                 {
-                                    if (!(values[index] < 100))
+                                    if (values[index] >= 100)
                                     {
                                         txt.Text += Environment.NewLine + "        ";
                                         column += 1;
                                     }
-                                    else if (!(values[index] < 10))
+                                    else if (values[index] >= 10)
                                     {
                                         txt.Text += Environment.NewLine + "       ";
                                         column += 1;
@@ -1064,12 +1064,12 @@ namespace WindowsFormsApp1
                                 column += 1;
                                 if (column % 12 == 0 && column != 0)
                                 {
-                                    if (!(values[index] < 100))
+                                    if (values[index] >= 100)
                                     {
                                         txt.Text += Environment.NewLine + "        ";
                                         column += 1;
                                     }
-                                    else if (!(values[index] < 10))
+                                    else if (values[index] >= 10)
                                     {
                                         txt.Text += Environment.NewLine + "       ";
                                         column += 1;
@@ -1101,7 +1101,7 @@ namespace WindowsFormsApp1
                         {
                             // With Redanian Elite only armored units count, matching the filter
                             // used in the listings above.
-                            if (!(armors[index - 1] < 1))
+                            if (armors[index - 1] >= 1)
                             {
                                 txt.Text += Environment.NewLine + "( " + powers[index - 1] + " , " + armors[index - 1] + " ) for " + values[index - 1] + " PTS";
                             }

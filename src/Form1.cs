@@ -208,7 +208,6 @@ namespace WindowsFormsApp1
                 }
                 int baseDefenderPower, baseDefenderArmor, targetPts;
                 int attackPower, attackTotal, defenderPower, defenderTotal, value;
-                int startPower = 0;
                 int bestValue = 0;
                 int count = 0;
                 int red1Pending = 0;
@@ -235,11 +234,10 @@ namespace WindowsFormsApp1
                 // armor 0 to 9, matching the armor cap stated on the form.
                 for (int candidatePower = 1; candidatePower < 2 * baseDefenderPower; candidatePower++)
                 {
-                    startPower = candidatePower;
                     for (int candidateArmor = 0; candidateArmor < 10; candidateArmor++)
                     {
                         defenderPower = baseDefenderPower;
-                        attackPower = startPower;
+                        attackPower = candidatePower;
                         defenderTotal = baseDefenderPower + baseDefenderArmor;
                         attackTotal = attackPower + candidateArmor;
                         // The Redanian Elite flags are re-armed for every candidate so each
@@ -374,7 +372,7 @@ namespace WindowsFormsApp1
                                     // Swing example: candidate started at 4, defender at 7,
                                     // candidate ends at 2 and defender at 0 gives 4 + 7 - 2 - 0 =
                                     // 9.
-                                    value = startPower + baseDefenderPower - attackPower - defenderPower;
+                                    value = candidatePower + baseDefenderPower - attackPower - defenderPower;
                                 }
                                 values[count] = value;
                                 armors[count] = candidateArmor;
@@ -394,7 +392,7 @@ namespace WindowsFormsApp1
                 {
                     // The "to" bound and the row count below both come from the defender's power.
                     txt.Text += "\n here's the best units to duel for value = " + bestValue + ", to " + (bestValue - (baseDefenderPower % 10) - baseDefenderPower / 10 - 5) + "  (power,armor) :";
-                    float rowCount = baseDefenderPower % 10 + baseDefenderPower / 10 + 5 + 1;
+                    int rowCount = baseDefenderPower % 10 + baseDefenderPower / 10 + 5 + 1;
                     txt.Text += Environment.NewLine + Environment.NewLine;
                     for (int offset = 0; offset < rowCount; offset++)
                     {
@@ -877,7 +875,7 @@ namespace WindowsFormsApp1
                     txt.Text += "\n here's the best units to duel for value = " + bestValue + ", to " + lowestValue + "  (power,armor) :";
                     // One row per value from best downwards; power 23 gives 3 + 2 + 5 + 1 = 11
                     // rows. Values below that range are never printed.
-                    float rowCount = basePowerA % 10 + basePowerA / 10 + 5 + 1;
+                    int rowCount = basePowerA % 10 + basePowerA / 10 + 5 + 1;
                     txt.Text += Environment.NewLine + Environment.NewLine;
                     for (int offset = 0; offset < rowCount; offset++)
                     {

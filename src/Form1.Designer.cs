@@ -124,7 +124,7 @@ namespace WindowsFormsApp1
             this.duel.TabIndex = 1;
             this.duel.Text = "CALCULATE DUEL";
             this.duel.UseVisualStyleBackColor = true;
-            this.duel.Click += new System.EventHandler(this.button1_Click_1);
+            this.duel.Click += new System.EventHandler(this.duel_Click);
             // 
             // Apower
             // 
@@ -311,7 +311,7 @@ namespace WindowsFormsApp1
             this.hside2.TabIndex = 18;
             this.hside2.Text = "their units";
             this.hside2.UseVisualStyleBackColor = true;
-            this.hside2.CheckedChanged += new System.EventHandler(this.hside2_CheckedChanged_1);
+            this.hside2.CheckedChanged += new System.EventHandler(this.hside2_CheckedChanged);
             // 
             // hside1
             // 
@@ -337,7 +337,7 @@ namespace WindowsFormsApp1
             this.mside2.TabIndex = 21;
             this.mside2.Text = "your unit vs theirs";
             this.mside2.UseVisualStyleBackColor = true;
-            this.mside2.CheckedChanged += new System.EventHandler(this.mside2_CheckedChanged_1);
+            this.mside2.CheckedChanged += new System.EventHandler(this.mside2_CheckedChanged);
             // 
             // mside1
             // 

@@ -10,7 +10,7 @@ namespace WindowsFormsApp1
             InitializeComponent();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void duel_Click(object sender, EventArgs e)
         {
             ignore.Enabled = true;
             txt.Text = "";
@@ -1405,7 +1405,7 @@ namespace WindowsFormsApp1
             doubled.Checked = false;
         }
 
-        private void mside2_CheckedChanged_1(object sender, EventArgs e)
+        private void mside2_CheckedChanged(object sender, EventArgs e)
         {
             if (mside2.Checked == false)
             {
@@ -1429,7 +1429,7 @@ namespace WindowsFormsApp1
             Golyat1.Enabled = false;
         }
 
-        private void hside2_CheckedChanged_1(object sender, EventArgs e)
+        private void hside2_CheckedChanged(object sender, EventArgs e)
         {
             if (hside2.Checked == false)
             {
